@@ -10,6 +10,14 @@ namespace Ch12_UsingStandardControls
     {
         #region " Windows Form Designer generated code "
 
+        public UserControl1() : base()
+        {
+            Load += UserControl1_Load;
+
+            // This call is required by the Windows Form Designer.
+            InitializeComponent();
+        }
+
         // UserControl overrides dispose to clean up the component list.
         protected override void Dispose(bool disposing)
         {
@@ -25,6 +33,10 @@ namespace Ch12_UsingStandardControls
             base.Dispose(disposing);
         }
 
+        // Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components;
+
+        private Button _Button1;
         internal virtual Button Button1
         {
             // Synchronized locks the whole instance while the field is swapped, so concurrent
@@ -47,6 +59,7 @@ namespace Ch12_UsingStandardControls
                 return _Button1;
             }
         }
+        private TextBox _TextBox1;
         internal virtual TextBox TextBox1
         {
             [global::System.Diagnostics.DebuggerStepThrough()]
