@@ -119,8 +119,7 @@ namespace Ch12_UsingStandardControls
         }
 
         /// <summary>
-        /// Caption passes straight through to Button1.Text, so it reads and writes the live button;
-        /// it throws if used before InitializeComponent has created Button1.
+        /// Caption passes straight through to Button1.Text, so it reads and writes the live button.
         /// </summary>
         public string ButtonText
         {
